@@ -93,8 +93,9 @@ namespace IPv6SubnetCalculator
 		void reset()
 		{
 			this.panelOutput.Enabled = false;
-			// Handlers are added with +=, so each reset, calculate and empty-list call adds one
-			// more to CellValueNeeded.
+			// Each handler is removed before it is added again, so CellValueNeeded holds at most one
+			// of each and the one added last answers.
+			dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_None);
 			dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_None);
 			dataGridView1.RowCount = 0;
 			this.len = 0;
@@ -137,6 +138,7 @@ namespace IPv6SubnetCalculator
 				if (len > 65536)
 				{
 					panelCustom.Enabled = false;
+					dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_Disabled);
 					dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_Disabled);
 					dataGridView1.RowCount = 1;
 				}
@@ -152,6 +154,7 @@ namespace IPv6SubnetCalculator
 						data[i] = SubnetX.ToString();
 						i++;
 					} while (i < len && Subnet.Next(SubnetX.Address, subnet.Prefix, subprefix) != 0);
+					dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded);
 					dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded);
 					// RowCount must be set after data is filled, since virtual mode asks
 					// CellValueNeeded for rows at once.
@@ -197,7 +200,9 @@ namespace IPv6SubnetCalculator
 
 		void button1_Click(object sender, EventArgs e)
 		{
-			Clipboard.SetDataObject(dataGridView1.GetClipboardContent());
+			// With no row selected there is nothing to copy, and the clipboard content is null.
+			if (dataGridView1.SelectedCells.Count > 0)
+				Clipboard.SetDataObject(dataGridView1.GetClipboardContent());
 		}
 
 		void comboBox1_SelectedIndexChanged(object sender, EventArgs e)

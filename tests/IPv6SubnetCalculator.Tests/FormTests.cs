@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -57,6 +59,15 @@ namespace IPv6SubnetCalculator.Tests
 			return (bool)process.Invoke(form, new object[] { key });
 		}
 
+		string[] CellValueNeededHandlers()
+		{
+			EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Grid);
+			return typeof(DataGridView).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
+				.Select(f => events[f.GetValue(null)]).Where(d => d != null)
+				.SelectMany(d => d.GetInvocationList()).Select(d => d.Method.Name)
+				.Where(n => n.StartsWith("dataGridView1_CellValueNeeded")).ToArray();
+		}
+
 		[Fact]
 		public void CalculateListsEverySubnetFromTheNetworkAddress()
 		{
@@ -98,6 +109,10 @@ namespace IPv6SubnetCalculator.Tests
 			Assert.Equal(Color.Red, input.ForeColor);
 			input.Text = "2001:db8::";
 			Assert.Equal(Color.Black, input.ForeColor);
+			Find<Button>("buttonCalculate").PerformClick();
+			Find<Button>("buttonCalculate").PerformClick();
+			string[] handlers = CellValueNeededHandlers();
+			Assert.Equal(handlers.Distinct().Count(), handlers.Length);
 		}
 
 		[Fact]
@@ -134,6 +149,8 @@ namespace IPv6SubnetCalculator.Tests
 			Find<Button>("buttonCopy").PerformClick();
 			Assert.Equal(new string[] { "2001:db8:0:0:0:0:0:0/65", "2001:db8:0:0:8000:0:0:0/65" },
 				Clipboard.GetText().Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+			Grid.ClearSelection();
+			Find<Button>("buttonCopy").PerformClick();
 		}
 
 		[Fact]
