@@ -9,7 +9,7 @@ namespace IPv6
 		public byte[] Raw;
 
 		//Helper functions
-		public static int BitIndex(int Num)  //1.6 - converts from an index (1-128) to the bit offset (0-7) in the relevant byte
+		public static int BitIndex(int Num)  //converts from an index (1-128) to the bit offset (0-7) in the relevant byte
 		{
 			return (Num - 1) % 8;
 		}
@@ -18,11 +18,10 @@ namespace IPv6
 		/// Bit 0 is the most significant bit of the byte; an offset above 7 gives 0, not b
 		/// unchanged.
 		/// </summary>
-		public static byte SetBit(byte b, int bit)  //1.7 - highest order bit first
+		public static byte SetBit(byte b, int bit)  //highest order bit first
 		{
 			if (bit > 7) return 0;
-			byte Result = (byte)((1 << (7 - bit)) | b);
-			return Result;
+			return (byte)((1 << (7 - bit)) | b);
 		}
 
 		public static byte UnsetBit(byte b, int bit)
@@ -35,11 +34,10 @@ namespace IPv6
 		{
 			if (bit > 7) return 0;
 			// Shift the wanted bit to the top, then down to position 0, giving 0 or 1.
-			byte Result = (byte)((byte)(b << bit) >> 7);
-			return Result;
+			return (byte)(b << bit) >> 7;
 		}
 
-		public static int ByteIndex(int Num)  //1.6/1.7 - converts from an index to the byte in the byte array
+		public static int ByteIndex(int Num)  //converts from an index to the byte in the byte array
 		{
 			return (Num-1) / 8;
 		}
@@ -81,7 +79,7 @@ namespace IPv6
 		{
 			try
 			{
-				IPAddress temp = new IPAddress(addr);
+				new IPAddress(addr);
 			}
 			catch
 			{
@@ -195,13 +193,11 @@ namespace IPv6
 		{
 			try
 			{
-				char[] sep = { ':' };
 				// Requiring a colon turns down IPv4 dotted input that IPAddress.Parse would
 				// accept.
-				if (str.Split(sep).Length < 2) throw new FormatException();
+				if (str.Split(':').Length < 2) throw new FormatException();
 
-				IPAddress temp = System.Net.IPAddress.Parse(str);
-				return new Address(temp.GetAddressBytes());
+				return new Address(IPAddress.Parse(str).GetAddressBytes());
 			}
 			catch
 			{
