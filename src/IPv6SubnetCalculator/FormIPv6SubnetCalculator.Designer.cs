@@ -31,13 +31,13 @@ namespace IPv6SubnetCalculator
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormIPv6SubnetCalculator));
 			this.panelMain = new System.Windows.Forms.Panel();
 			this.labelSubPrefix = new System.Windows.Forms.Label();
-			this.comboBox2 = new System.Windows.Forms.ComboBox();
+			this.comboBoxSubPrefix = new System.Windows.Forms.ComboBox();
 			this.labelNetPrefix = new System.Windows.Forms.Label();
-			this.comboBox1 = new System.Windows.Forms.ComboBox();
+			this.comboBoxNetPrefix = new System.Windows.Forms.ComboBox();
 			this.panelOutput = new System.Windows.Forms.Panel();
 			this.panelCustom = new System.Windows.Forms.Panel();
 			this.buttonCopy = new System.Windows.Forms.Button();
-			this.dataGridView1 = new System.Windows.Forms.DataGridView();
+			this.dataGridViewSubnets = new System.Windows.Forms.DataGridView();
 			this.textBoxSubnetLength = new System.Windows.Forms.TextBox();
 			this.labelSubnetLength = new System.Windows.Forms.Label();
 			this.textBoxUserInput = new System.Windows.Forms.TextBox();
@@ -49,16 +49,16 @@ namespace IPv6SubnetCalculator
 			this.panelMain.SuspendLayout();
 			this.panelOutput.SuspendLayout();
 			this.panelCustom.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewSubnets)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxBanner)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// panelMain
 			// 
 			this.panelMain.Controls.Add(this.labelSubPrefix);
-			this.panelMain.Controls.Add(this.comboBox2);
+			this.panelMain.Controls.Add(this.comboBoxSubPrefix);
 			this.panelMain.Controls.Add(this.labelNetPrefix);
-			this.panelMain.Controls.Add(this.comboBox1);
+			this.panelMain.Controls.Add(this.comboBoxNetPrefix);
 			this.panelMain.Controls.Add(this.panelOutput);
 			this.panelMain.Controls.Add(this.textBoxUserInput);
 			this.panelMain.Controls.Add(this.buttonClose);
@@ -79,14 +79,14 @@ namespace IPv6SubnetCalculator
 			this.labelSubPrefix.TabIndex = 13;
 			this.labelSubPrefix.Text = "Subnet Prefix:";
 			// 
-			// comboBox2
+			// comboBoxSubPrefix
 			// 
-			this.comboBox2.FormattingEnabled = true;
-			this.comboBox2.Location = new System.Drawing.Point(291, 36);
-			this.comboBox2.Name = "comboBox2";
-			this.comboBox2.Size = new System.Drawing.Size(58, 21);
-			this.comboBox2.TabIndex = 12;
-			this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
+			this.comboBoxSubPrefix.FormattingEnabled = true;
+			this.comboBoxSubPrefix.Location = new System.Drawing.Point(291, 36);
+			this.comboBoxSubPrefix.Name = "comboBoxSubPrefix";
+			this.comboBoxSubPrefix.Size = new System.Drawing.Size(58, 21);
+			this.comboBoxSubPrefix.TabIndex = 12;
+			this.comboBoxSubPrefix.SelectedIndexChanged += new System.EventHandler(this.comboBoxSubPrefix_SelectedIndexChanged);
 			// 
 			// labelNetPrefix
 			// 
@@ -97,14 +97,14 @@ namespace IPv6SubnetCalculator
 			this.labelNetPrefix.TabIndex = 11;
 			this.labelNetPrefix.Text = "Network Prefix:";
 			// 
-			// comboBox1
+			// comboBoxNetPrefix
 			// 
-			this.comboBox1.FormattingEnabled = true;
-			this.comboBox1.Location = new System.Drawing.Point(147, 36);
-			this.comboBox1.Name = "comboBox1";
-			this.comboBox1.Size = new System.Drawing.Size(58, 21);
-			this.comboBox1.TabIndex = 10;
-			this.comboBox1.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+			this.comboBoxNetPrefix.FormattingEnabled = true;
+			this.comboBoxNetPrefix.Location = new System.Drawing.Point(147, 36);
+			this.comboBoxNetPrefix.Name = "comboBoxNetPrefix";
+			this.comboBoxNetPrefix.Size = new System.Drawing.Size(58, 21);
+			this.comboBoxNetPrefix.TabIndex = 10;
+			this.comboBoxNetPrefix.SelectedIndexChanged += new System.EventHandler(this.comboBoxNetPrefix_SelectedIndexChanged);
 			// 
 			// panelOutput
 			// 
@@ -121,7 +121,7 @@ namespace IPv6SubnetCalculator
 			// panelCustom
 			// 
 			this.panelCustom.Controls.Add(this.buttonCopy);
-			this.panelCustom.Controls.Add(this.dataGridView1);
+			this.panelCustom.Controls.Add(this.dataGridViewSubnets);
 			this.panelCustom.Location = new System.Drawing.Point(0, 35);
 			this.panelCustom.Margin = new System.Windows.Forms.Padding(0);
 			this.panelCustom.Name = "panelCustom";
@@ -137,31 +137,31 @@ namespace IPv6SubnetCalculator
 			this.buttonCopy.TabIndex = 14;
 			this.buttonCopy.Text = "Copy Selected";
 			this.buttonCopy.UseVisualStyleBackColor = true;
-			this.buttonCopy.Click += new System.EventHandler(this.button1_Click);
+			this.buttonCopy.Click += new System.EventHandler(this.buttonCopy_Click);
 			// 
-			// dataGridView1
+			// dataGridViewSubnets
 			// 
-			this.dataGridView1.AllowUserToAddRows = false;
-			this.dataGridView1.AllowUserToDeleteRows = false;
-			this.dataGridView1.AllowUserToResizeColumns = false;
-			this.dataGridView1.AllowUserToResizeRows = false;
-			this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-			this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.ControlLight;
-			this.dataGridView1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
-			this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.dataGridView1.Location = new System.Drawing.Point(7, 7);
-			this.dataGridView1.Name = "dataGridView1";
-			this.dataGridView1.ReadOnly = true;
-			this.dataGridView1.RowHeadersVisible = false;
+			this.dataGridViewSubnets.AllowUserToAddRows = false;
+			this.dataGridViewSubnets.AllowUserToDeleteRows = false;
+			this.dataGridViewSubnets.AllowUserToResizeColumns = false;
+			this.dataGridViewSubnets.AllowUserToResizeRows = false;
+			this.dataGridViewSubnets.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+			this.dataGridViewSubnets.BackgroundColor = System.Drawing.SystemColors.ControlLight;
+			this.dataGridViewSubnets.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+			this.dataGridViewSubnets.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.dataGridViewSubnets.Location = new System.Drawing.Point(7, 7);
+			this.dataGridViewSubnets.Name = "dataGridViewSubnets";
+			this.dataGridViewSubnets.ReadOnly = true;
+			this.dataGridViewSubnets.RowHeadersVisible = false;
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.dataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle4;
-			this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.dataGridView1.ShowEditingIcon = false;
-			this.dataGridView1.Size = new System.Drawing.Size(450, 220);
-			this.dataGridView1.TabIndex = 13;
-			this.dataGridView1.VirtualMode = true;
-			this.dataGridView1.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_ColumnHeaderMouseClick);
+			this.dataGridViewSubnets.RowsDefaultCellStyle = dataGridViewCellStyle4;
+			this.dataGridViewSubnets.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.dataGridViewSubnets.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.dataGridViewSubnets.ShowEditingIcon = false;
+			this.dataGridViewSubnets.Size = new System.Drawing.Size(450, 220);
+			this.dataGridViewSubnets.TabIndex = 13;
+			this.dataGridViewSubnets.VirtualMode = true;
+			this.dataGridViewSubnets.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewSubnets_ColumnHeaderMouseClick);
 			// 
 			// textBoxSubnetLength
 			// 
@@ -214,7 +214,7 @@ namespace IPv6SubnetCalculator
 			this.buttonCalculate.TabStop = false;
 			this.buttonCalculate.Text = "Calculate";
 			this.buttonCalculate.UseVisualStyleBackColor = true;
-			this.buttonCalculate.Click += new System.EventHandler(this.buttonConvert_Click);
+			this.buttonCalculate.Click += new System.EventHandler(this.buttonCalculate_Click);
 			// 
 			// labelNetwork
 			// 
@@ -264,7 +264,7 @@ namespace IPv6SubnetCalculator
 			this.panelOutput.PerformLayout();
 			this.panelCustom.ResumeLayout(false);
 			this.panelCustom.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridViewSubnets)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxBanner)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
@@ -280,13 +280,13 @@ namespace IPv6SubnetCalculator
 		private System.Windows.Forms.Panel panelOutput;
 		private System.Windows.Forms.TextBox textBoxSubnetLength;
 		private System.Windows.Forms.Label labelSubnetLength;
-		private System.Windows.Forms.DataGridView dataGridView1;
+		private System.Windows.Forms.DataGridView dataGridViewSubnets;
 		private System.Windows.Forms.Panel panelCustom;
 		private System.Windows.Forms.Button buttonCopy;
 		private System.Windows.Forms.Label labelSubPrefix;
-		private System.Windows.Forms.ComboBox comboBox2;
+		private System.Windows.Forms.ComboBox comboBoxSubPrefix;
 		private System.Windows.Forms.Label labelNetPrefix;
-		private System.Windows.Forms.ComboBox comboBox1;
+		private System.Windows.Forms.ComboBox comboBoxNetPrefix;
 		
 	}
 }

@@ -13,7 +13,7 @@ namespace IPv6SubnetCalculator
 		{
 			try
 			{
-				IPv6.Address addr = IPv6.Address.Parse(textBoxUserInput.Text);
+				IPv6.Address.Parse(textBoxUserInput.Text);
 			}
 			catch
 			{
@@ -34,25 +34,24 @@ namespace IPv6SubnetCalculator
 		{
 			InitializeComponent();
 
-			dataGridView1.Columns.Add("Address", "Address");
-			this.dataGridView1.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
+			dataGridViewSubnets.Columns.Add("Address", "Address");
+			this.dataGridViewSubnets.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
 			string[] list = new string[128];
 			for (int i = 1; i <= 128; i++)
 			{
 				list[i-1] = "/"+i.ToString();
 			}
-			this.comboBox1.DataSource = list;
+			this.comboBoxNetPrefix.DataSource = list;
 			// Index 63 selects /64 as the starting network prefix.
-			this.comboBox1.SelectedIndex = 63;
+			this.comboBoxNetPrefix.SelectedIndex = 63;
 			updateSubnetPrefix();
 			this.toolTip.SetToolTip(this.pictureBoxBanner, Brand.URLDescription());
 		}
 
 		void updateSubnetPrefix()
 		{
-			string str = (string)comboBox1.Items[comboBox1.SelectedIndex];
-			char[] W = "/".ToCharArray();
-			str = str.TrimStart(W);
+			string str = (string)comboBoxNetPrefix.Items[comboBoxNetPrefix.SelectedIndex];
+			str = str.TrimStart('/');
 			int prefix = Convert.ToInt32(str);
 			// Offers every prefix from /128 down to the network prefix itself, e.g. /64 gives 65
 			// choices.
@@ -62,16 +61,16 @@ namespace IPv6SubnetCalculator
 			{
 				list[i] = "/"+(128-i).ToString();
 			}
-			comboBox2.DataSource = list;
+			comboBoxSubPrefix.DataSource = list;
 			try
 			{
 				// The subnet list runs from /128 down, so index 128 - subprefix keeps the last
 				// chosen prefix; if it is now shorter than the network prefix, fall back to /128.
-				comboBox2.SelectedIndex = 128 - subprefix;
+				comboBoxSubPrefix.SelectedIndex = 128 - subprefix;
 			}
 			catch (ArgumentOutOfRangeException)
 			{
-				comboBox2.SelectedIndex = 0;
+				comboBoxSubPrefix.SelectedIndex = 0;
 			}
 		}
 
@@ -95,11 +94,11 @@ namespace IPv6SubnetCalculator
 			this.panelOutput.Enabled = false;
 			// Each handler is removed before it is added again, so CellValueNeeded holds at most one
 			// of each and the one added last answers.
-			dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_None);
-			dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_None);
-			dataGridView1.RowCount = 0;
+			dataGridViewSubnets.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_None);
+			dataGridViewSubnets.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_None);
+			dataGridViewSubnets.RowCount = 0;
 			this.len = 0;
-			this.dataGridView1.Refresh();
+			this.dataGridViewSubnets.Refresh();
 			this.textBoxSubnetLength.Text = "";
 			this.textBoxUserInput.ForeColor = Color.Black;
 			if (checkwhiletyping && !Checkinput())
@@ -108,16 +107,15 @@ namespace IPv6SubnetCalculator
 			}
 		}
 
-		void buttonConvert_Click(object sender, EventArgs e)
+		void buttonCalculate_Click(object sender, EventArgs e)
 		{
 			try
 			{
-				string str = (string)comboBox1.SelectedItem;
-				char[] W = "/".ToCharArray();
-				str = str.TrimStart(W);
+				string str = (string)comboBoxNetPrefix.SelectedItem;
+				str = str.TrimStart('/');
 				subnet = new Subnet(Address.Parse(textBoxUserInput.Text), Convert.ToInt32(str));
-				str = (string)comboBox2.SelectedItem;
-				str = str.TrimStart(W);
+				str = (string)comboBoxSubPrefix.SelectedItem;
+				str = str.TrimStart('/');
 				subprefix = Convert.ToInt32(str);
 				try
 				{
@@ -138,9 +136,9 @@ namespace IPv6SubnetCalculator
 				if (len > 65536)
 				{
 					panelCustom.Enabled = false;
-					dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_Disabled);
-					dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_Disabled);
-					dataGridView1.RowCount = 1;
+					dataGridViewSubnets.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_Disabled);
+					dataGridViewSubnets.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_Disabled);
+					dataGridViewSubnets.RowCount = 1;
 				}
 				else
 				{
@@ -154,15 +152,15 @@ namespace IPv6SubnetCalculator
 						data[i] = SubnetX.ToString();
 						i++;
 					} while (i < len && Subnet.Next(SubnetX.Address, subnet.Prefix, subprefix) != 0);
-					dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded);
-					dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded);
+					dataGridViewSubnets.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded);
+					dataGridViewSubnets.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded);
 					// RowCount must be set after data is filled, since virtual mode asks
 					// CellValueNeeded for rows at once.
-					dataGridView1.RowCount = (int)len;
-					dataGridView1.SelectAll();
+					dataGridViewSubnets.RowCount = (int)len;
+					dataGridViewSubnets.SelectAll();
 					panelCustom.Enabled = true;
 				}
-				dataGridView1.Refresh();
+				dataGridViewSubnets.Refresh();
 				this.panelOutput.Enabled = true;
 				this.panelOutput.Focus();
 			}
@@ -174,44 +172,44 @@ namespace IPv6SubnetCalculator
 			}
 		}
 
-		void dataGridView1_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+		void dataGridViewSubnets_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
 		{
 			e.Value = data[e.RowIndex];
 		}
 
-		void dataGridView1_CellValueNeeded_None(object sender, DataGridViewCellValueEventArgs e)
+		void dataGridViewSubnets_CellValueNeeded_None(object sender, DataGridViewCellValueEventArgs e)
 		{
 			e.Value = "";
 		}
 
-		void dataGridView1_CellValueNeeded_Disabled(object sender, DataGridViewCellValueEventArgs e)
+		void dataGridViewSubnets_CellValueNeeded_Disabled(object sender, DataGridViewCellValueEventArgs e)
 		{
 			e.Value = "Range too large to display";
 		}
 
-		void dataGridView1_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		void dataGridViewSubnets_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			// Header click toggles between selecting all rows and none.
-			if (this.dataGridView1.SelectedRows.Count == this.dataGridView1.RowCount)
-				this.dataGridView1.ClearSelection();
+			if (this.dataGridViewSubnets.SelectedRows.Count == this.dataGridViewSubnets.RowCount)
+				this.dataGridViewSubnets.ClearSelection();
 			else
-				this.dataGridView1.SelectAll();
+				this.dataGridViewSubnets.SelectAll();
 		}
 
-		void button1_Click(object sender, EventArgs e)
+		void buttonCopy_Click(object sender, EventArgs e)
 		{
 			// With no row selected there is nothing to copy, and the clipboard content is null.
-			if (dataGridView1.SelectedCells.Count > 0)
-				Clipboard.SetDataObject(dataGridView1.GetClipboardContent());
+			if (dataGridViewSubnets.SelectedCells.Count > 0)
+				Clipboard.SetDataObject(dataGridViewSubnets.GetClipboardContent());
 		}
 
-		void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+		void comboBoxNetPrefix_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			reset();
 			updateSubnetPrefix();
 		}
 
-		void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+		void comboBoxSubPrefix_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			reset();
 		}

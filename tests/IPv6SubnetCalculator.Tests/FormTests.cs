@@ -29,7 +29,7 @@ namespace IPv6SubnetCalculator.Tests
 
 		DataGridView Grid
 		{
-			get { return Find<DataGridView>("dataGridView1"); }
+			get { return Find<DataGridView>("dataGridViewSubnets"); }
 		}
 
 		string Length
@@ -48,8 +48,8 @@ namespace IPv6SubnetCalculator.Tests
 		void Calculate(string network, int netPrefix, int subPrefix)
 		{
 			Find<TextBox>("textBoxUserInput").Text = network;
-			Find<ComboBox>("comboBox1").SelectedIndex = netPrefix - 1;
-			Find<ComboBox>("comboBox2").SelectedIndex = 128 - subPrefix;
+			Find<ComboBox>("comboBoxNetPrefix").SelectedIndex = netPrefix - 1;
+			Find<ComboBox>("comboBoxSubPrefix").SelectedIndex = 128 - subPrefix;
 			Find<Button>("buttonCalculate").PerformClick();
 		}
 
@@ -65,7 +65,7 @@ namespace IPv6SubnetCalculator.Tests
 			return typeof(DataGridView).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
 				.Select(f => events[f.GetValue(null)]).Where(d => d != null)
 				.SelectMany(d => d.GetInvocationList()).Select(d => d.Method.Name)
-				.Where(n => n.StartsWith("dataGridView1_CellValueNeeded")).ToArray();
+				.Where(n => n.StartsWith("dataGridViewSubnets_CellValueNeeded")).ToArray();
 		}
 
 		[Fact]
@@ -78,7 +78,7 @@ namespace IPv6SubnetCalculator.Tests
 				"2001:db8:abcd:12:8000:0:0:0/66", "2001:db8:abcd:12:c000:0:0:0/66" }, Rows());
 			Assert.True(Find<Panel>("panelOutput").Enabled);
 
-			Find<ComboBox>("comboBox2").SelectedIndex = 128 - 65;
+			Find<ComboBox>("comboBoxSubPrefix").SelectedIndex = 128 - 65;
 			Assert.True(PressKey(Keys.Enter));
 			Assert.Equal("2", Length);
 		}
@@ -118,14 +118,14 @@ namespace IPv6SubnetCalculator.Tests
 		[Fact]
 		public void NetworkPrefixChangeKeepsTheLastSubnetPrefix()
 		{
-			ComboBox subnets = Find<ComboBox>("comboBox2");
+			ComboBox subnets = Find<ComboBox>("comboBoxSubPrefix");
 			Assert.Equal("/65", subnets.SelectedItem);
 			Calculate("2001:db8::", 64, 66);
-			Find<ComboBox>("comboBox1").SelectedIndex = 47;
+			Find<ComboBox>("comboBoxNetPrefix").SelectedIndex = 47;
 			Assert.Equal(81, subnets.Items.Count);
 			Assert.Equal("/48", subnets.Items[80]);
 			Assert.Equal("/66", subnets.SelectedItem);
-			Find<ComboBox>("comboBox1").SelectedIndex = 79;
+			Find<ComboBox>("comboBoxNetPrefix").SelectedIndex = 79;
 			Assert.Equal("/128", subnets.SelectedItem);
 		}
 
