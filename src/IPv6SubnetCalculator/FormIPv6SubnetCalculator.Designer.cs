@@ -37,7 +37,7 @@ namespace IPv6SubnetCalculator
 			this.panelOutput = new System.Windows.Forms.Panel();
 			this.panelCustom = new System.Windows.Forms.Panel();
 			this.buttonCopy = new System.Windows.Forms.Button();
-			this.dataGridViewSubnets = new System.Windows.Forms.DataGridView();
+			this.dataGridView1 = new System.Windows.Forms.DataGridView();
 			this.textBoxSubnetLength = new System.Windows.Forms.TextBox();
 			this.labelSubnetLength = new System.Windows.Forms.Label();
 			this.textBoxUserInput = new System.Windows.Forms.TextBox();
@@ -49,7 +49,7 @@ namespace IPv6SubnetCalculator
 			this.panelMain.SuspendLayout();
 			this.panelOutput.SuspendLayout();
 			this.panelCustom.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dataGridViewSubnets)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxBanner)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -121,7 +121,7 @@ namespace IPv6SubnetCalculator
 			// panelCustom
 			// 
 			this.panelCustom.Controls.Add(this.buttonCopy);
-			this.panelCustom.Controls.Add(this.dataGridViewSubnets);
+			this.panelCustom.Controls.Add(this.dataGridView1);
 			this.panelCustom.Location = new System.Drawing.Point(0, 35);
 			this.panelCustom.Margin = new System.Windows.Forms.Padding(0);
 			this.panelCustom.Name = "panelCustom";
@@ -139,29 +139,29 @@ namespace IPv6SubnetCalculator
 			this.buttonCopy.UseVisualStyleBackColor = true;
 			this.buttonCopy.Click += new System.EventHandler(this.buttonCopy_Click);
 			// 
-			// dataGridViewSubnets
+			// dataGridView1
 			// 
-			this.dataGridViewSubnets.AllowUserToAddRows = false;
-			this.dataGridViewSubnets.AllowUserToDeleteRows = false;
-			this.dataGridViewSubnets.AllowUserToResizeColumns = false;
-			this.dataGridViewSubnets.AllowUserToResizeRows = false;
-			this.dataGridViewSubnets.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-			this.dataGridViewSubnets.BackgroundColor = System.Drawing.SystemColors.ControlLight;
-			this.dataGridViewSubnets.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
-			this.dataGridViewSubnets.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-			this.dataGridViewSubnets.Location = new System.Drawing.Point(7, 7);
-			this.dataGridViewSubnets.Name = "dataGridViewSubnets";
-			this.dataGridViewSubnets.ReadOnly = true;
-			this.dataGridViewSubnets.RowHeadersVisible = false;
+			this.dataGridView1.AllowUserToAddRows = false;
+			this.dataGridView1.AllowUserToDeleteRows = false;
+			this.dataGridView1.AllowUserToResizeColumns = false;
+			this.dataGridView1.AllowUserToResizeRows = false;
+			this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+			this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.ControlLight;
+			this.dataGridView1.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
+			this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.dataGridView1.Location = new System.Drawing.Point(7, 7);
+			this.dataGridView1.Name = "dataGridView1";
+			this.dataGridView1.ReadOnly = true;
+			this.dataGridView1.RowHeadersVisible = false;
 			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.dataGridViewSubnets.RowsDefaultCellStyle = dataGridViewCellStyle4;
-			this.dataGridViewSubnets.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-			this.dataGridViewSubnets.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-			this.dataGridViewSubnets.ShowEditingIcon = false;
-			this.dataGridViewSubnets.Size = new System.Drawing.Size(450, 220);
-			this.dataGridViewSubnets.TabIndex = 13;
-			this.dataGridViewSubnets.VirtualMode = true;
-			this.dataGridViewSubnets.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridViewSubnets_ColumnHeaderMouseClick);
+			this.dataGridView1.RowsDefaultCellStyle = dataGridViewCellStyle4;
+			this.dataGridView1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+			this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.dataGridView1.ShowEditingIcon = false;
+			this.dataGridView1.Size = new System.Drawing.Size(450, 220);
+			this.dataGridView1.TabIndex = 13;
+			this.dataGridView1.VirtualMode = true;
+			this.dataGridView1.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dataGridView1_ColumnHeaderMouseClick);
 			// 
 			// textBoxSubnetLength
 			// 
@@ -264,7 +264,7 @@ namespace IPv6SubnetCalculator
 			this.panelOutput.PerformLayout();
 			this.panelCustom.ResumeLayout(false);
 			this.panelCustom.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)(this.dataGridViewSubnets)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pictureBoxBanner)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
@@ -280,7 +280,7 @@ namespace IPv6SubnetCalculator
 		private System.Windows.Forms.Panel panelOutput;
 		private System.Windows.Forms.TextBox textBoxSubnetLength;
 		private System.Windows.Forms.Label labelSubnetLength;
-		private System.Windows.Forms.DataGridView dataGridViewSubnets;
+		private System.Windows.Forms.DataGridView dataGridView1;
 		private System.Windows.Forms.Panel panelCustom;
 		private System.Windows.Forms.Button buttonCopy;
 		private System.Windows.Forms.Label labelSubPrefix;

@@ -34,8 +34,8 @@ namespace IPv6SubnetCalculator
 		{
 			InitializeComponent();
 
-			dataGridViewSubnets.Columns.Add("Address", "Address");
-			this.dataGridViewSubnets.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
+			dataGridView1.Columns.Add("Address", "Address");
+			this.dataGridView1.Columns[0].SortMode = DataGridViewColumnSortMode.NotSortable;
 			string[] list = new string[128];
 			for (int i = 1; i <= 128; i++)
 			{
@@ -94,11 +94,11 @@ namespace IPv6SubnetCalculator
 			this.panelOutput.Enabled = false;
 			// Each handler is removed before it is added again, so CellValueNeeded holds at most one
 			// of each and the one added last answers.
-			dataGridViewSubnets.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_None);
-			dataGridViewSubnets.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_None);
-			dataGridViewSubnets.RowCount = 0;
+			dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_None);
+			dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_None);
+			dataGridView1.RowCount = 0;
 			this.len = 0;
-			this.dataGridViewSubnets.Refresh();
+			this.dataGridView1.Refresh();
 			this.textBoxSubnetLength.Text = "";
 			this.textBoxUserInput.ForeColor = Color.Black;
 			if (checkwhiletyping && !Checkinput())
@@ -136,9 +136,9 @@ namespace IPv6SubnetCalculator
 				if (len > 65536)
 				{
 					panelCustom.Enabled = false;
-					dataGridViewSubnets.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_Disabled);
-					dataGridViewSubnets.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded_Disabled);
-					dataGridViewSubnets.RowCount = 1;
+					dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_Disabled);
+					dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded_Disabled);
+					dataGridView1.RowCount = 1;
 				}
 				else
 				{
@@ -152,15 +152,15 @@ namespace IPv6SubnetCalculator
 						data[i] = SubnetX.ToString();
 						i++;
 					} while (i < len && Subnet.Next(SubnetX.Address, subnet.Prefix, subprefix) != 0);
-					dataGridViewSubnets.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded);
-					dataGridViewSubnets.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridViewSubnets_CellValueNeeded);
+					dataGridView1.CellValueNeeded -= new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded);
+					dataGridView1.CellValueNeeded += new DataGridViewCellValueEventHandler(this.dataGridView1_CellValueNeeded);
 					// RowCount must be set after data is filled, since virtual mode asks
 					// CellValueNeeded for rows at once.
-					dataGridViewSubnets.RowCount = (int)len;
-					dataGridViewSubnets.SelectAll();
+					dataGridView1.RowCount = (int)len;
+					dataGridView1.SelectAll();
 					panelCustom.Enabled = true;
 				}
-				dataGridViewSubnets.Refresh();
+				dataGridView1.Refresh();
 				this.panelOutput.Enabled = true;
 				this.panelOutput.Focus();
 			}
@@ -172,35 +172,35 @@ namespace IPv6SubnetCalculator
 			}
 		}
 
-		void dataGridViewSubnets_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+		void dataGridView1_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
 		{
 			e.Value = data[e.RowIndex];
 		}
 
-		void dataGridViewSubnets_CellValueNeeded_None(object sender, DataGridViewCellValueEventArgs e)
+		void dataGridView1_CellValueNeeded_None(object sender, DataGridViewCellValueEventArgs e)
 		{
 			e.Value = "";
 		}
 
-		void dataGridViewSubnets_CellValueNeeded_Disabled(object sender, DataGridViewCellValueEventArgs e)
+		void dataGridView1_CellValueNeeded_Disabled(object sender, DataGridViewCellValueEventArgs e)
 		{
 			e.Value = "Range too large to display";
 		}
 
-		void dataGridViewSubnets_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+		void dataGridView1_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
 		{
 			// Header click toggles between selecting all rows and none.
-			if (this.dataGridViewSubnets.SelectedRows.Count == this.dataGridViewSubnets.RowCount)
-				this.dataGridViewSubnets.ClearSelection();
+			if (this.dataGridView1.SelectedRows.Count == this.dataGridView1.RowCount)
+				this.dataGridView1.ClearSelection();
 			else
-				this.dataGridViewSubnets.SelectAll();
+				this.dataGridView1.SelectAll();
 		}
 
 		void buttonCopy_Click(object sender, EventArgs e)
 		{
 			// With no row selected there is nothing to copy, and the clipboard content is null.
-			if (dataGridViewSubnets.SelectedCells.Count > 0)
-				Clipboard.SetDataObject(dataGridViewSubnets.GetClipboardContent());
+			if (dataGridView1.SelectedCells.Count > 0)
+				Clipboard.SetDataObject(dataGridView1.GetClipboardContent());
 		}
 
 		void comboBoxNetPrefix_SelectedIndexChanged(object sender, EventArgs e)

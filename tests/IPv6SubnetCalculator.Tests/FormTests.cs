@@ -29,7 +29,7 @@ namespace IPv6SubnetCalculator.Tests
 
 		DataGridView Grid
 		{
-			get { return Find<DataGridView>("dataGridViewSubnets"); }
+			get { return Find<DataGridView>("dataGridView1"); }
 		}
 
 		string Length
@@ -65,7 +65,7 @@ namespace IPv6SubnetCalculator.Tests
 			return typeof(DataGridView).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
 				.Select(f => events[f.GetValue(null)]).Where(d => d != null)
 				.SelectMany(d => d.GetInvocationList()).Select(d => d.Method.Name)
-				.Where(n => n.StartsWith("dataGridViewSubnets_CellValueNeeded")).ToArray();
+				.Where(n => n.StartsWith("dataGridView1_CellValueNeeded")).ToArray();
 		}
 
 		[Fact]
